@@ -161,7 +161,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
                                         response.ResponseUri.ToString());
                 }
             }
-            catch (Tpi.Exceptions.TpiExceptionBase) { throw; }
+            catch (ApiException) { throw; }
             catch (Exception ex)
             {
                 throw new InvalidOperationException("Error parse responce.", ex);

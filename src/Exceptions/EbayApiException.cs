@@ -1,12 +1,11 @@
 using System;
-using TradePlatformIntegration.Core.Common.Exceptions;
 
 namespace TradePlatformIntegration.Ebay.RestApi.Exceptions
 {
     /// <summary>
     /// Exception thrown when a server side error occurs.
     /// </summary>
-    public class EbayApiException : TpiExceptionBase
+    public class EbayApiException : ApiException
     {
         public EbayApiException(string code, string message) : base(code, message)
         {

@@ -1,12 +1,10 @@
-using TradePlatformIntegration.Core.Common.Exceptions;
-
 namespace TradePlatformIntegration.Ebay.RestApi.Exceptions
 {
     /// <summary>
     /// Thrown only for HTTP 401. The token-aware GetAsync catches it, refreshes the token and
     /// retries once.
     /// </summary>
-    public class EbayUnauthorizedException : TpiExceptionBase
+    public class EbayUnauthorizedException : ApiException
     {
         public EbayUnauthorizedException(string code, string message) : base(code, message)
         {

@@ -1,8 +1,8 @@
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using TradePlatformIntegration.Ebay.Api.Interfaces;
 using TradePlatformIntegration.Ebay.RestApi.ApiClients;
 using TradePlatformIntegration.Ebay.RestApi.Fulfilment.Filters;
 using TradePlatformIntegration.Ebay.RestApi.Fulfilment.Responces;
@@ -18,8 +18,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
     {
         public FulfilmentApiClient(
             ILogger<FulfilmentApiClient> logger,
-            IConfiguration configuration
-           ) : base(logger, configuration)
+            IEbayConfigurationService ebayConfigurationService
+           ) : base(logger, ebayConfigurationService)
         {
             ApiPath = ConnectionConfig.PATH_SELL_FULFILLMENT_BASE_PATH;
         }
