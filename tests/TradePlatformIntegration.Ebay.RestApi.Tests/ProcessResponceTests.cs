@@ -21,9 +21,9 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
         [Fact]
         public void Ok_is_deserialized_and_NoContent_gives_null()
         {
-            var payout = _client.ProcessResponce<Amount>(Response(HttpStatusCode.OK, "{\"currency\":\"USD\",\"value\":\"1.50\"}"));
+            var amount = _client.ProcessResponce<Amount>(Response(HttpStatusCode.OK, "{\"currency\":\"USD\",\"value\":\"1.50\"}"));
 
-            Assert.Equal("1.50", payout.Value);
+            Assert.Equal("1.50", amount.Value);
             Assert.Null(_client.ProcessResponce<Amount>(Response(HttpStatusCode.NoContent, "")));
         }
 
