@@ -68,11 +68,11 @@ namespace EbayApiStub
                 var condition = colon < 0 ? "" : part[(colon + 1)..];
                 if (colon < 0 || !fields.TryGetValue(part[..colon], out var read) || condition.Length < 2)
                     return Error(StatusCodes.Status400BadRequest, $"Invalid filter: {part}");
-                var bounds = condition[1..^1].Split("..");
+                var inner = condition[1..^1];
+                var bounds = inner.Split("..");
                 if (condition[0] == '{' && condition[^1] == '}')
                 {
-                    var value = condition[1..^1];
-                    selected = selected.Where(record => read(record) == value);
+                    selected = selected.Where(record => read(record) == inner);
                 }
                 else if (condition[0] == '[' && condition[^1] == ']' && bounds.Length == 2
                     && TryBound(bounds[0], out var from) && TryBound(bounds[1], out var to))
