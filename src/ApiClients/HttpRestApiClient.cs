@@ -125,8 +125,9 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
             var request = this.CreateRequest(url, token, parametrs);
             var response = await this._restClient.ExecuteGetAsync(request);
             ResponseJsonPage result = this.ProcessResponce<ResponseJsonPage>(response);
-            // Json keeps the raw response body next to the deserialized paging fields.
-            result.Json = response.Content;
+            // Json keeps the raw response body next to the deserialized paging fields; a 204 gives null.
+            if (result != null)
+                result.Json = response.Content;
             return result;
         }
 

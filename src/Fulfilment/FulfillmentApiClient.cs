@@ -46,6 +46,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
 				{
 					// The first request sends the filter parameters. Later requests send none.
 					ordersPage = await GetAsync<OrdersPage>(url, tokenManager, parameters);
+					if (ordersPage == null)
+						break;
 					orders.AddRange(ordersPage.Orders);
 
 					// The next link already carries the full query, including the filter and

@@ -45,8 +45,10 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
                 do
                 {
                     page = await GetAsync<OrdersPage>(url, token, parameters);
+                    if (page == null)
+                        break;
                     // Every page's orders are appended in page order; the loop ends on the first
-                    // page with an empty or null Next.
+                    // page with an empty or null Next, or when a 204 gives a null page.
                     orders.AddRange(page.Orders);
 
                     // setup next call if required
@@ -91,6 +93,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
                 do
                 {
                     page = await GetAsync(url, token, parameters);
+                    if (page == null)
+                        break;
                     // Each page's raw JSON is kept whole, so the list holds one string per page
                     // rather than one per order.
                     orders.Add(page.Json);

@@ -1,6 +1,10 @@
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using RestSharp;
 using TradePlatformIntegration.Ebay.RestApi.Exceptions;
 using Xunit;
 using static TradePlatformIntegration.Ebay.RestApi.Tests.StandInFixture;
@@ -50,6 +54,22 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
 
             Assert.Equal(new[] { 2, 1 }, pages.Select(page => ((JArray)JObject.Parse(page)["orders"]).Count));
             Assert.Equal(OrdersInRange, pages.SelectMany(page => JObject.Parse(page)["orders"].Select(o => (string)o["orderId"])));
+        }
+
+        [Fact]
+        public async Task A_NoContent_page_ends_GetOrdersJson_and_GetOrders()
+        {
+            var client = _standIn.Fulfilment();
+            client._restClient = new RestClient(new NoContentHandler());
+
+            Assert.Empty(await client.GetOrdersJson(Token, Start, End));
+            Assert.Empty(await client.GetOrders(Token, Start, End));
+        }
+
+        private class NoContentHandler : HttpMessageHandler
+        {
+            protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken) =>
+                Task.FromResult(new HttpResponseMessage(HttpStatusCode.NoContent) { RequestMessage = request });
         }
 
         [Fact]
