@@ -4,11 +4,12 @@ using System.Collections.Generic;
 namespace TradePlatformIntegration.Ebay.RestApi.Models
 {
     /// <summary>
-    /// Maps one order from the fulfilment response. Every property is marked Required.Always, so
-    /// Json.NET throws during deserialization if any of these keys is missing or null in the
-    /// payload. A single incomplete order therefore fails the whole call that contains it,
-    /// including a full GetOrders page. CreationDate and LastModifiedDate stay strings, so no date
-    /// parsing can fail here, and callers must parse them themselves.
+    /// Maps one order from the fulfilment response. Every property but the optional
+    /// BuyerCheckoutNotes is marked Required.Always, so Json.NET throws during deserialization if
+    /// any of these keys is missing or null in the payload. A single incomplete order therefore
+    /// fails the whole call that contains it, including a full GetOrders page. CreationDate and
+    /// LastModifiedDate stay strings, so no date parsing can fail here, and callers must parse
+    /// them themselves.
     /// </summary>
     public class Order : BaseObject
 	{
@@ -33,7 +34,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Models
 		/// <summary>
 		/// An optional message from the buyer to the seller during checkout. Due to the free route initiative from USPS, eBay requests sellers to display buyer notes to ensure packages are shipped to the correct address. If you do not see the buyer note, do not ship the package.
 		/// </summary>
-		[JsonProperty("buyerCheckoutNotes", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+		[JsonProperty("buyerCheckoutNotes", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
 		public string BuyerCheckoutNotes { get; set; }
 
 		/// <summary>

@@ -4,8 +4,9 @@ namespace TradePlatformIntegration.Ebay.RestApi.Models
 {
     /// <summary>
     /// One refund entry inside PaymentSummary.Refunds. RefundDate is kept as a string, so its
-    /// format is not checked when the JSON is read. Every key is required, so a refund still
-    /// pending without a date or id makes the enclosing order fail to deserialize.
+    /// format is not checked when the JSON is read. Every key but RefundReferenceId is required,
+    /// so a refund still pending without a date or id makes the enclosing order fail to
+    /// deserialize.
     /// </summary>
     public class OrderRefund : BaseObject
 	{
@@ -30,7 +31,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Models
 		/// <summary>
 		///  A reference General property
 		/// </summary>
-		[JsonProperty("refundReferenceId", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+		[JsonProperty("refundReferenceId", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
 		public string RefundReferenceId { get; set; }
 
 		/// <summary>

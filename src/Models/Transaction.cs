@@ -99,7 +99,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Models
 		/// <summary>
 		/// An optional comment added to the refund transaction record, and these comments can be added by seller or eBay for either FVF or non-FVF refund.
 		/// </summary>
-		[JsonProperty("transactionMemo", Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+		[JsonProperty("transactionMemo", Required = Required.DisallowNull, NullValueHandling = NullValueHandling.Ignore)]
 		public string TransactionMemo { get; set; }
 
 		/// <summary>

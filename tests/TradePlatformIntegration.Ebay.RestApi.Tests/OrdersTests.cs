@@ -36,6 +36,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
             var ex = await Assert.ThrowsAsync<EbayApiException>(() => client.GetOrder(new TestTokenManager(Token), "9-99999"));
 
             Assert.Equal("Tea kettle", order.LineItems.Single().Title);
+            Assert.Equal("R-1", order.PaymentSummary.Refunds.Single().RefundId);
             Assert.Equal("NotFound", ex.Code);
         }
 
