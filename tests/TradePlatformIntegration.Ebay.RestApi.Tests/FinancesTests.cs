@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using TradePlatformIntegration.Ebay.RestApi.Exceptions;
@@ -20,8 +21,12 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
         public async Task GetTransactions_reads_every_page_of_the_range()
         {
             var transactions = await _standIn.Finances().GetTransactions(new TestTokenManager(Token), Start, End);
+            // From the local time of T-2's own instant: T-2 stays in the range.
+            var fromT2 = new DateTimeOffset(2026, 11, 4, 12, 0, 0, TimeSpan.Zero).LocalDateTime;
+            var fromLocal = await _standIn.Finances().GetTransactions(new TestTokenManager(Token), fromT2, End.ToLocalTime());
 
             Assert.Equal(new[] { "T-2", "T-3", "T-4", "T-5" }, transactions.Select(t => t.TransactionId));
+            Assert.Equal(new[] { "T-2", "T-3", "T-4", "T-5" }, fromLocal.Select(t => t.TransactionId));
         }
 
         [Fact]

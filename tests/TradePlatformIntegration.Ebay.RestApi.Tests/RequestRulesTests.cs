@@ -18,7 +18,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
         {
             var request = new RestRequest("/transaction");
             new TransactionsParametersRequestList()
-                .AddFilterByTransactionDate(new DateTime(2026, 3, 1, 8, 0, 0), new DateTime(2026, 3, 31, 20, 15, 30, 250))
+                .AddFilterByTransactionDate(new DateTime(2026, 3, 1, 8, 0, 0, DateTimeKind.Utc), new DateTime(2026, 3, 31, 20, 15, 30, 250, DateTimeKind.Utc))
                 .AddFilterByBuyerUsername("buyer_one")
                 .SetParameters(request);
 
@@ -38,11 +38,12 @@ namespace TradePlatformIntegration.Ebay.RestApi.Tests
         }
 
         [Fact]
-        public void Payout_date_is_written_as_given()
+        public void Payout_date_is_written_in_utc()
         {
+            var localStart = new DateTimeOffset(2026, 2, 1, 0, 0, 0, TimeSpan.Zero).LocalDateTime;
             var request = new RestRequest("/payout");
             new PayoutsParametersRequestList()
-                .AddFilterByPayoutDate(new DateTime(2026, 2, 1, 0, 0, 0, DateTimeKind.Local), new DateTime(2026, 2, 28, 23, 59, 59, DateTimeKind.Utc))
+                .AddFilterByPayoutDate(localStart, new DateTime(2026, 2, 28, 23, 59, 59, DateTimeKind.Utc))
                 .SetParameters(request);
 
             Assert.Equal("payoutDate:[2026-02-01T00:00:00.000Z..2026-02-28T23:59:59.000Z]", Query(request, "filter"));

@@ -7,8 +7,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Finances.Filters
     public class PayoutsParametersRequestList : BaseParametersRequestList
     {
         /// <summary>
-        /// Adds a payoutDate range filter. Times are written to the millisecond with a literal Z
-        /// appended, without converting the DateTime first. A null end gives an open range,
+        /// Adds a payoutDate range filter. Times are converted to UTC and written to the millisecond
+        /// with a Z appended. A null end gives an open range,
         /// "payoutDate:[start..]".
         /// </summary>
         public PayoutsParametersRequestList AddFilterByPayoutDate(DateTime start, DateTime? end = null)
@@ -18,8 +18,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Finances.Filters
                 field = "payoutDate",
                 range = new RangeValue
                 {
-                    start = $"{start:yyyy-MM-ddTHH:mm:ss.fffZ}",
-                    end = end != null ? $"{end:yyyy-MM-ddTHH:mm:ss.fffZ}" : null
+                    start = $"{start.ToUniversalTime():yyyy-MM-ddTHH:mm:ss.fffZ}",
+                    end = end != null ? $"{end.Value.ToUniversalTime():yyyy-MM-ddTHH:mm:ss.fffZ}" : null
                 }
             });
             return this;

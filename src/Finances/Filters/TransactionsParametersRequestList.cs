@@ -17,8 +17,8 @@ namespace TradePlatformIntegration.Ebay.RestApi.Finances.Filters
                 field = "transactionDate",
                 range = new RangeValue
                 {
-                    start = $"{start:yyyy-MM-ddTHH:mm:ss.fffZ}",
-                    end = end != null ? $"{end:yyyy-MM-ddTHH:mm:ss.fffZ}" : null
+                    start = $"{start.ToUniversalTime():yyyy-MM-ddTHH:mm:ss.fffZ}",
+                    end = end != null ? $"{end.Value.ToUniversalTime():yyyy-MM-ddTHH:mm:ss.fffZ}" : null
                 }
             });
             return this;
