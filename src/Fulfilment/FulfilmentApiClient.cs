@@ -57,8 +57,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
                         // The next page URL is followed as given, and the filter is dropped for
                         // later pages since only the first request carries it.
                         url = page.Next;
-                        if (!string.IsNullOrEmpty(page.Next))
-                            parameters = null;
+                        parameters = null;
                     }
 
                 } while (!string.IsNullOrEmpty(page.Next));
@@ -103,8 +102,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
                     if (!string.IsNullOrEmpty(page.Next))
                     {
                         url = page.Next;
-                        if (!string.IsNullOrEmpty(page.Next))
-                            parameters = null;
+                        parameters = null;
                     }
 
                 } while (!string.IsNullOrEmpty(page.Next));
