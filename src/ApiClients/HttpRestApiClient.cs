@@ -110,8 +110,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
             // them on Next URLs.
             var request = this.CreateRequest(url, token, parametrs);
             var response = await this._restClient.ExecuteGetAsync(request);
-            T result = this.ProcessResponce<T>(response);
-            return result;
+            return this.ProcessResponce<T>(response);
         }
 
         /// <summary>

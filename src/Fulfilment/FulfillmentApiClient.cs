@@ -79,8 +79,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Fulfilment
 			try
 			{
 				string url = BuildUrl($"/order/{orderId}");
-				Order order = await GetAsync<Order>(url, tokenManager, null);
-				return order;
+				return await GetAsync<Order>(url, tokenManager);
 			}
 			catch (Exception ex)
 			{
