@@ -40,7 +40,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
             if (ebaySettings != null)
             {
                 var _environment = ebaySettings["environment"];
-                if (!string.IsNullOrEmpty(_environment) && _environment.Equals("PRODUCTION"))
+                if (!string.IsNullOrEmpty(_environment) && _environment.Equals(Constants.PRODUCTION_ENVIRONMENT))
                 {
                     this.ConnectionConfig = Constants.ProductionConstants;
                 }
@@ -51,7 +51,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
                 AcceptedContentTypes = new string[] { RestSharp.ContentType.Json }
             };
             // Every request carries the US marketplace header.
-            this._restClient.AddDefaultHeader("X-EBAY-C-MARKETPLACE-ID", "EBAY-US");
+            this._restClient.AddDefaultHeader(Constants.BUSINESS_CONTEXT_HEADER_NAME, Constants.BUSINESS_CONTEXT_HEADER_VALUE);
 
             JsonSerializerSettings = Tpi.Healpers.JsonSerializerSettingsHelper.GetJsonSerializerSettings();
         }
@@ -71,7 +71,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.ApiClients
             {
                 RequestFormat = DataFormat.Json,
             };
-            request.AddHeader("Authorization", $"Bearer {token}");
+            request.AddHeader(Constants.AUTHORIZATION_HEADER_NAME, Constants.AUTHORIZATION_HEADER_VALUE_Bearer + token);
             parametrs?.SetParameters(request);
             return request;
         }
