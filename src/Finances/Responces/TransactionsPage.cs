@@ -11,7 +11,7 @@ namespace TradePlatformIntegration.Ebay.RestApi.Finances.Responces
     public class TransactionsPage : TradePlatformIntegration.Ebay.RestApi.Responces.ResponsePage
     {
         /// <summary>
-        /// A missing or null "transactions" leaves Payouts-style null, which the caller skips.
+        /// A missing or null "transactions" leaves Transactions null, which the caller skips.
         /// </summary>
         [JsonProperty("transactions", Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
         public ICollection<Transaction> Transactions { get; set; }
